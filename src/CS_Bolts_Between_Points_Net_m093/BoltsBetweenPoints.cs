@@ -161,6 +161,7 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                 if (OutsideMemberCheck(main_part, Geo.GetCenterPoint3D(p1, p2))) return;
                 int count = boltArray.GetBoltDistYCount();
                 boltArray.Position.PlaneOffset *= -1;
+                boltArray.Position.DepthOffset *= -1;
                 // Removes from the end so the remaining indexes stay valid while deleting.
                 for(int i = count - 1; i >= 0; i--) {
                     boltArray.RemoveBoltDistY(i);
@@ -172,6 +173,7 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                 if (!OutsideMemberCheck(main_part, Geo.GetCenterPoint3D(p1, p2))) return;
                 int count = boltArray.GetBoltDistYCount();
                 boltArray.Position.PlaneOffset *= -1;
+                boltArray.Position.DepthOffset *= -1;
                 for(int i = count - 1; i >= 0; i--) {
                     boltArray.RemoveBoltDistY(i);
                 }
