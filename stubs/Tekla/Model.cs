@@ -46,11 +46,6 @@ namespace Tekla.Structures.Model
             return identifier;
         }
 
-        internal static bool Contains(Identifier identifier)
-        {
-            return identifier != null && Objects.ContainsKey(identifier.ID);
-        }
-
         internal static ModelObject Stored(Identifier identifier)
         {
             ModelObject stored;
@@ -76,7 +71,7 @@ namespace Tekla.Structures.Model
 
         public bool Modify()
         {
-            if (!Model.Contains(Identifier))
+            if (Model.Stored(Identifier) == null)
             {
                 return false;
             }

@@ -2,7 +2,6 @@
 // faces, where a segment crosses them, and the switch of the work plane.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 
@@ -13,7 +12,7 @@ namespace cs_net_lib
         /// <summary>The faces of the part's solid, each as its corner points, in the current work plane.</summary>
         public static List<List<Point>> GetPartFacesPoints(Part part, Solid.SolidCreationTypeEnum solidCreationType)
         {
-            return part.GetSolid(solidCreationType).Faces.Select(face => face.ToList()).ToList();
+            return part.GetSolid(solidCreationType).Faces;
         }
 
         public class LineSolidIntersect
