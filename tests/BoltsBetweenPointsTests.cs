@@ -93,6 +93,7 @@ namespace CS_Bolts_Between_Points_Net_m093.Tests
         [InlineData(1, 1, 5, new[] { 262.5, 500, 737.5 })]
         [InlineData(0, 1, 2, new double[] { 25 })]
         [InlineData(1, 0, 2, new double[] { 975 })]
+        [InlineData(1, 1, 2, new double[] { 975 })]
         public void SkippedEndBoltsLeaveTheOthersInPlace(int skipFirst, int skipLast, int boltCount, double[] expectedX)
         {
             var plate = _site.Plate(0);
@@ -137,16 +138,17 @@ namespace CS_Bolts_Between_Points_Net_m093.Tests
         }
 
         [Fact]
-        public void RowDistancesInAnotherUnitGiveNoRows()
+        public void RowDistancesInAnotherUnitAreConvertedToMillimetres()
         {
             var plate = _site.Plate(0);
             Distance.CurrentUnitType = Distance.UnitType.Centimeter;
             try
             {
-                var array = Site.CreateBolts(new PluginData { BoltCount = 3, AutoDetect = 1 }, plate, _site.At(0, 0, 0), _site.At(1000, 0, 0));
+                var data = new PluginData { BoltCount = 3, BoltDistanceY = "10 15 20", AutoDetect = 1 };
 
-                Assert.Equal(0, array.GetBoltDistYCount());
-                Assert.All(array.BoltPositions.Cast<Point>(), p => Assert.Equal(0, p.Z, 6));
+                var array = Site.CreateBolts(data, plate, _site.At(0, 0, 0), _site.At(1000, 0, 0));
+
+                Site.Close(new double[] { -225, -125, 25, 225 }, Site.Rows(array).Select(row => row[0].Z));
             }
             finally
             {

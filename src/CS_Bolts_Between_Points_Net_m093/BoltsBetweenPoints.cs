@@ -54,8 +54,8 @@ namespace CS_Bolts_Between_Points_Net_m093 {
         }
 
         /// <summary>
-        /// Always returns true; any exception is swallowed, so a failed run leaves no bolts and
-        /// reports nothing.
+        /// Returns false when an exception stops the run, after showing it to the user; a bolt
+        /// array inserted before that stays in the model.
         /// </summary>
         public override bool Run(List<InputDefinition> input) {
             try {
@@ -73,7 +73,8 @@ namespace CS_Bolts_Between_Points_Net_m093 {
             }
             }
             catch (System.Exception ex) {
-                ex.ToString();
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
+                return false;
             }
             return true;
         }
@@ -271,18 +272,19 @@ namespace CS_Bolts_Between_Points_Net_m093 {
             if (_pluginData.CreateLast != 0) {
                 _numberOfBolts -= 1;
             }
-            // When skipping has removed every space but a bolt count of 2 or more was asked for, a
-            // single bolt is kept at the start.
-            if (_possibleSingleBolt && _numberOfBolts == 0)
+            // When skipping has removed every space (or one more, when both ends of a count of 2
+            // are skipped) but a bolt count of 2 or more was asked for, a single bolt is kept at the
+            // start.
+            if (_possibleSingleBolt && _numberOfBolts <= 0)
             {
-                _numberOfBolts++;
+                _numberOfBolts = 1;
                 _horSpace = 0;
             }
             RealModelCreator(mainPart, startPoint, endPoint, distancesList);
         }
         /// <summary>
-        /// Parses the space-separated Y row distances. Only millimetre unit settings produce
-        /// values; any other unit setting gives an empty list. A syntax error shows a message and
+        /// Parses the space-separated Y row distances, given in the current unit setting, into
+        /// millimetres. A syntax error shows a message and
         /// returns null, and later use of that null fails inside Run's catch.
         /// </summary>
         private List<double> Convert_units_m_to_mm(string stringDistances) {
@@ -291,11 +293,9 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                 if (string.IsNullOrEmpty(stringDistances)) {
                     return doubleList;
                 }
-                if (Distance.CurrentUnitType == Distance.UnitType.Millimeter) {
-                    DistanceList distances = DistanceList.Parse(stringDistances, CultureInfo.InvariantCulture, Distance.UnitType.Millimeter);
-                    foreach (Distance d in distances) {
-                        doubleList.Add(d.ConvertTo(Distance.UnitType.Millimeter));
-                    }
+                DistanceList distances = DistanceList.Parse(stringDistances, CultureInfo.InvariantCulture, Distance.CurrentUnitType);
+                foreach (Distance d in distances) {
+                    doubleList.Add(d.ConvertTo(Distance.UnitType.Millimeter));
                 }
 
                 return doubleList;

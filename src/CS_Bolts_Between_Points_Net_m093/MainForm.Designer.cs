@@ -363,7 +363,7 @@ namespace CS_Bolts_Between_Points_Net_m093
             // 
             // cb_MinimumBoltingEdgeDistance2
             // 
-            structuresExtender.SetAttributeName(this.cb_MinimumBoltingEdgeDistance2, "Include Minimum Bending Edge 2");
+            structuresExtender.SetAttributeName(this.cb_MinimumBoltingEdgeDistance2, "Min.Weld Edge Distance");
             structuresExtender.SetAttributeTypeName(this.cb_MinimumBoltingEdgeDistance2, null);
             this.cb_MinimumBoltingEdgeDistance2.AutoSize = true;
             structuresExtender.SetBindPropertyName(this.cb_MinimumBoltingEdgeDistance2, null);
