@@ -22,9 +22,9 @@ namespace CS_Bolts_Between_Points_Net_m093 {
         private double _horDistance;
         private double _horSpace;
         private bool _isHoleSingle;
-        private int _numberOfBolts;
+        private int _numberOfSpaces;
         private bool _possibleSingleBolt;
-        private BoltPartResolver _mAutoDetection;
+        private BoltPartResolver _autoDetection;
 
         public BoltsBetweenPoints(PluginData data) {
             Model = new Model();
@@ -139,10 +139,10 @@ namespace CS_Bolts_Between_Points_Net_m093 {
         }
         
         /// <summary>
-        /// Despite the name, this returns true when the point lies inside the part's axis-aligned
-        /// bounding box, not inside the solid.
+        /// Returns true when the point lies inside the part's axis-aligned bounding box, not only
+        /// inside the solid.
         /// </summary>
-        private bool OutsideMemberCheck(Part mainMember, Point point) {
+        private bool InsideMemberCheck(Part mainMember, Point point) {
             var checkingSolid = mainMember.GetSolid();
             return Geo.IsPointInsideBoundingBox(point, checkingSolid.MinimumPoint, checkingSolid.MaximumPoint);
         }
@@ -152,14 +152,13 @@ namespace CS_Bolts_Between_Points_Net_m093 {
         /// on the side implied by OffsetY. A positive offset flips only when that point is outside
         /// the part's box; a negative offset flips only when it is inside.
         /// </summary>
-        private void Split_to_dist2(BoltArray boltArray, Part main_part, List<double> distances_list) {
+        private void Flip_rows_to_offset_side(BoltArray boltArray, Part main_part, List<double> distances_list) {
             List<Point> boltPoints = boltArray.BoltPositions.ToPointList();
             Point p1 = boltPoints[0];
-            // _numberOfBolts is the count of X spaces, so this index is the last bolt of the first
-            // row.
-            Point p2 = boltPoints[_numberOfBolts];
+            // With one bolt more than spaces, this index is the last bolt of the first row.
+            Point p2 = boltPoints[_numberOfSpaces];
             if (_pluginData.OffsetY > 0) {
-                if (OutsideMemberCheck(main_part, Geo.GetCenterPoint3D(p1, p2))) return;
+                if (InsideMemberCheck(main_part, Geo.GetCenterPoint3D(p1, p2))) return;
                 int count = boltArray.GetBoltDistYCount();
                 boltArray.Position.PlaneOffset *= -1;
                 boltArray.Position.DepthOffset *= -1;
@@ -171,7 +170,7 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                     boltArray.AddBoltDistY(-distance);
                 }
             } else if (_pluginData.OffsetY < 0) {
-                if (!OutsideMemberCheck(main_part, Geo.GetCenterPoint3D(p1, p2))) return;
+                if (!InsideMemberCheck(main_part, Geo.GetCenterPoint3D(p1, p2))) return;
                 int count = boltArray.GetBoltDistYCount();
                 boltArray.Position.PlaneOffset *= -1;
                 boltArray.Position.DepthOffset *= -1;
@@ -191,25 +190,25 @@ namespace CS_Bolts_Between_Points_Net_m093 {
             Vector normalizedStartPointVector, Vector normalizedEndPointVector) {
             switch (_pluginData.DivideOption) {
                 case 0: {
-                    this._numberOfBolts = _pluginData.BoltCount;
-                    _horSpace = _horDistance / _numberOfBolts;
+                    this._numberOfSpaces = _pluginData.BoltCount;
+                    _horSpace = _horDistance / _numberOfSpaces;
                     break;
                 }
                 case 1:
-                    this._numberOfBolts = _pluginData.BoltCount;
+                    this._numberOfSpaces = _pluginData.BoltCount;
                     _horSpace = _pluginData.BoltDistanceX;
                     break;
                 case 2:
                     Compare.Swap(ref startPoint, ref endPoint);
-                    this._numberOfBolts = _pluginData.BoltCount;
+                    this._numberOfSpaces = _pluginData.BoltCount;
                     _horSpace = _pluginData.BoltDistanceX;
                     break;
                 case 3: {
-                    this._numberOfBolts = _pluginData.BoltCount;
+                    this._numberOfSpaces = _pluginData.BoltCount;
                     _horSpace = _pluginData.BoltDistanceX;
                     Point centerPoint = Geo.GetCenterPoint3D(startPoint, endPoint);
                     Vector normalizedVector = new Vector(endPoint - startPoint);
-                    normalizedVector.Normalize((_horSpace * _numberOfBolts) / 2);
+                    normalizedVector.Normalize((_horSpace * _numberOfSpaces) / 2);
                     startPoint = centerPoint - normalizedVector;
                     endPoint = centerPoint + normalizedVector;
                     break;
@@ -220,8 +219,8 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                     // mm at 250 gives 4 spaces and 15 mm trimmed from each end. A line shorter
                     // than one space gives zero spaces.
                     var totalLength = Geo.GetDistanceBeetveenTwoPoints3D(startPoint, endPoint);
-                    _numberOfBolts = Convert.ToInt32(Math.Floor(totalLength / _horSpace));
-                    var space = (totalLength - _numberOfBolts * _horSpace) / 2;
+                    _numberOfSpaces = Convert.ToInt32(Math.Floor(totalLength / _horSpace));
+                    var space = (totalLength - _numberOfSpaces * _horSpace) / 2;
                     normalizedStartPointVector.Normalize(space);
                     startPoint = startPoint + normalizedStartPointVector;
                     normalizedEndPointVector.Normalize(space);
@@ -232,14 +231,14 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                     // The default case rounds the count up, so the real spacing never exceeds
                     // BoltDistanceX: 1000 mm at 300 gives 4 spaces of 250. With BoltDistanceX at
                     // zero, the division produces no usable count.
-                    this._numberOfBolts = Convert.ToInt32(Math.Ceiling(_horDistance / _pluginData.BoltDistanceX));
-                    _horSpace = Convert.ToDouble(_horDistance / _numberOfBolts);
+                    this._numberOfSpaces = Convert.ToInt32(Math.Ceiling(_horDistance / _pluginData.BoltDistanceX));
+                    _horSpace = Convert.ToDouble(_horDistance / _numberOfSpaces);
                     break;
             }
         }
         
         private void Create_bolts(Part mainPart, Point startPoint, Point endPoint) {
-            _mAutoDetection=new BoltPartResolver(this.Model, _pluginData);
+            _autoDetection=new BoltPartResolver(this.Model, _pluginData);
             // The two unit vectors point inward from each end and are reused to apply the end
             // offsets. Case 4 rescales the same vectors for its centring.
             Vector normalizedStartPointVector = new Vector(endPoint - startPoint);
@@ -254,7 +253,7 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                 normalizedEndPointVector.Normalize(_pluginData.EndOffset);
                 endPoint = endPoint + normalizedEndPointVector;
             }
-            var distancesList = Convert_units_m_to_mm(_pluginData.BoltDistanceY);
+            var distancesList = Convert_units_to_mm(_pluginData.BoltDistanceY);
             // This length is measured after the end offsets are applied, so the even split in case
             // 0 and the default case only covers the shortened span.
             _horDistance = Geo.GetDistanceBeetveenTwoPoints3D(startPoint, endPoint);
@@ -267,17 +266,17 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                 normalizedStartPointVector = new Vector(endPoint - startPoint);
                 normalizedStartPointVector.Normalize(_horSpace);
                 startPoint += normalizedStartPointVector;
-                _numberOfBolts -= 1;
+                _numberOfSpaces -= 1;
             }
             if (_pluginData.CreateLast != 0) {
-                _numberOfBolts -= 1;
+                _numberOfSpaces -= 1;
             }
             // When skipping has removed every space (or one more, when both ends of a count of 2
             // are skipped) but a bolt count of 2 or more was asked for, a single bolt is kept at the
             // start.
-            if (_possibleSingleBolt && _numberOfBolts <= 0)
+            if (_possibleSingleBolt && _numberOfSpaces <= 0)
             {
-                _numberOfBolts = 1;
+                _numberOfSpaces = 1;
                 _horSpace = 0;
             }
             RealModelCreator(mainPart, startPoint, endPoint, distancesList);
@@ -287,7 +286,7 @@ namespace CS_Bolts_Between_Points_Net_m093 {
         /// millimetres. A syntax error shows a message and
         /// returns null, and later use of that null fails inside Run's catch.
         /// </summary>
-        private List<double> Convert_units_m_to_mm(string stringDistances) {
+        private List<double> Convert_units_to_mm(string stringDistances) {
             try {
                 List<double> doubleList = new List<double>();
                 if (string.IsNullOrEmpty(stringDistances)) {
@@ -391,25 +390,25 @@ namespace CS_Bolts_Between_Points_Net_m093 {
             {
                 _horSpace = 0;
             }
-            // Adds one X distance per space, so the array holds _numberOfBolts + 1 bolts per row.
-            for(int i = 0; i < _numberOfBolts; i++) {
+            // Adds one X distance per space, so the array holds _numberOfSpaces + 1 bolts per row.
+            for(int i = 0; i < _numberOfSpaces; i++) {
                 boltArr.AddBoltDistX(_horSpace);
             }
             foreach (double dist in distancesList) {
                 boltArr.AddBoltDistY(dist);
             }
-            // The array is inserted before Split_to_dist2 because that method reads the real bolt
-            // positions from the model.
+            // The array is inserted before Flip_rows_to_offset_side because that method reads the
+            // real bolt positions from the model.
             boltArr.Insert();
             boltArr.Select();
-            Split_to_dist2(boltArr, mainPart, distancesList);
+            Flip_rows_to_offset_side(boltArr, mainPart, distancesList);
             boltArr.Modify();
             // Auto detection runs when AutoDetect is 0, so 0 is the enabled value.
             if (_pluginData.AutoDetect == 0)
             {
                 boltArr.Select();
                 // getting the list of other parts around (from the model) 
-                _mAutoDetection.AddOtherPartsToBolt(boltArr, mainPart);
+                _autoDetection.AddOtherPartsToBolt(boltArr, mainPart);
                 boltArr.Modify();
             }
         }
