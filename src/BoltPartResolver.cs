@@ -49,8 +49,7 @@ internal class BoltPartResolver {
     public void AddOtherPartsToBolt(BoltArray boltArray, Part mainPart) {
         var modifiedObjectList = new List<Part>();
         var setPlane = new SetPlane(Model);
-        var changes = new ModelObject[] {boltArray, mainPart};
-        setPlane.Add(changes);
+        setPlane.Add(new ModelObject[] {boltArray, mainPart});
         var boltGroupCoordinateSystem = boltArray.GetCoordinateSystem();
         setPlane.Begin(boltGroupCoordinateSystem);
         
@@ -109,9 +108,9 @@ internal class BoltPartResolver {
             {
                 continue;
             }
-            if (modelEnumeratorBoundingBox.Current.Identifier.GUID != mainPartGuid)
+            if (otherPart.Identifier.GUID != mainPartGuid)
             {
-                adjustedList.Add(new BoltPartResolver(modelEnumeratorBoundingBox.Current as Part));
+                adjustedList.Add(new BoltPartResolver(otherPart));
             }
         }
         return adjustedList;

@@ -232,7 +232,7 @@ namespace CS_Bolts_Between_Points_Net_m093 {
                     // BoltDistanceX: 1000 mm at 300 gives 4 spaces of 250. With BoltDistanceX at
                     // zero, the division produces no usable count.
                     this._numberOfSpaces = Convert.ToInt32(Math.Ceiling(_horDistance / _pluginData.BoltDistanceX));
-                    _horSpace = Convert.ToDouble(_horDistance / _numberOfSpaces);
+                    _horSpace = _horDistance / _numberOfSpaces;
                     break;
             }
         }
@@ -348,9 +348,7 @@ namespace CS_Bolts_Between_Points_Net_m093 {
             boltArr.Length = _pluginData.Length;
             boltArr.ExtraLength = _pluginData.ExtraLength;
             boltArr.ThreadInMaterial = BoltArray.BoltThreadInMaterialEnum.THREAD_IN_MATERIAL_NO;
-            Position pos = boltArr.Position;
-            Position.DepthEnum depthValue = Position.DepthEnum.MIDDLE;
-            pos.Depth = depthValue;
+            boltArr.Position.Depth = Position.DepthEnum.MIDDLE;
             boltArr.Position.Plane = Position.PlaneEnum.MIDDLE;
             boltArr.Position.Rotation = Defining_rotation();
             boltArr.Bolt = _pluginData.Bolt == 1;
