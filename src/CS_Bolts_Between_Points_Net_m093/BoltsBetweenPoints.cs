@@ -95,7 +95,7 @@ namespace CS_Bolts_Between_Points_Net_m093 {
             SetDefaultValue(ref _pluginData.CreateLast, 0);
             SetDefaultValue(ref _pluginData.BoltSize, 16);
             SetDefaultValue(ref _pluginData.BoltStandard, "ISO");
-            SetDefaultValue(ref _pluginData.BoltRotation, 1);
+            SetDefaultValue(ref _pluginData.BoltRotation, (int)Position.RotationEnum.TOP);
             SetDefaultValue(ref _pluginData.Length, 110);
             SetDefaultValue(ref _pluginData.ExtraLength, 0.0);
             SetDefaultValue(ref _pluginData.Tolerance, 2);
